@@ -32,31 +32,41 @@ namespace AccountConfigScreens.Tests
             return (IILBO)Activator.CreateInstance(Assembly.Load("AccountConfigScreens").GetType("AccountConfigScreens." + name, true));
         }
 
+        // The context items and the exception that each test hands in by reference, and what they were.
+        private readonly Dictionary<string, object> itemsBefore = Items();
+        private readonly Hashtable tableBefore = new Hashtable { { "ScreenName", "account" } };
+        private readonly Exception errorBefore = new InvalidOperationException("failed");
+        private Dictionary<string, object> items;
+        private Hashtable table;
+        private Exception error;
+
+        public ScreenJobsTests()
+        {
+            items = itemsBefore;
+            table = tableBefore;
+            error = errorBefore;
+        }
+
         private static Dictionary<string, object> Items()
         {
             return new Dictionary<string, object> { { "ScreenName", "account" } };
         }
 
-        private static Hashtable Table()
+        /// <summary>The hooks left the context items and the exception as they were.</summary>
+        private void AssertKept()
         {
-            return new Hashtable { { "ScreenName", "account" } };
-        }
-
-        private static void AssertKept(Dictionary<string, object> before, Dictionary<string, object> items, Hashtable beforeTable, Hashtable table)
-        {
-            Assert.Same(before, items);
+            Assert.Same(itemsBefore, items);
             Assert.Equal(Items(), items);
-            Assert.Same(beforeTable, table);
+            Assert.Same(tableBefore, table);
             Assert.Single(table);
             Assert.Equal("account", table["ScreenName"]);
+            Assert.Same(errorBefore, error);
         }
 
         [Theory, MemberData(nameof(Screens))]
         public void Construct_answers_true_and_keeps_the_context_items(string name)
         {
             IContext screen = (IContext)Load(name);
-            Dictionary<string, object> items = Items(), before = items;
-            Hashtable table = Table(), beforeTable = table;
 
             Assert.True(screen.Constructor_Start(ref items));
             Assert.True(screen.Constructor_Start(ref table));
@@ -66,7 +76,7 @@ namespace AccountConfigScreens.Tests
             Assert.True(screen.Constructor_After_AddViewInfo(ref table));
             Assert.True(screen.Constructor_End(ref items));
             Assert.True(screen.Constructor_End(ref table));
-            AssertKept(before, items, beforeTable, table);
+            AssertKept();
         }
 
         [Theory, MemberData(nameof(Screens))]
@@ -74,9 +84,6 @@ namespace AccountConfigScreens.Tests
         {
             IILBO screen = Load(name);
             IContext context = (IContext)screen;
-            Dictionary<string, object> items = Items(), before = items;
-            Hashtable table = Table(), beforeTable = table;
-            Exception error = new InvalidOperationException("failed"), beforeError = error;
             ISessionManager sessionManager = new SessionManager(), beforeManager = sessionManager;
             IContext smContext = context;
 
@@ -102,8 +109,7 @@ namespace AccountConfigScreens.Tests
             context.AddViewInfo_ErrHdlr(ref items, ref sessionManager, ref smContext, ref error);
             context.AddViewInfo_ErrHdlr(ref table, ref sessionManager, ref smContext, ref error);
 
-            AssertKept(before, items, beforeTable, table);
-            Assert.Same(beforeError, error);
+            AssertKept();
             Assert.Same(beforeManager, sessionManager);
             Assert.Same(context, smContext);
         }
@@ -113,9 +119,6 @@ namespace AccountConfigScreens.Tests
         {
             IILBO screen = Load(name);
             IContext context = (IContext)screen;
-            Dictionary<string, object> items = Items(), before = items;
-            Hashtable table = Table(), beforeTable = table;
-            Exception error = new InvalidOperationException("failed"), beforeError = error;
 
             Assert.True(screen.PreProcess1());
             Assert.True(screen.PreProcess2());
@@ -131,8 +134,7 @@ namespace AccountConfigScreens.Tests
             Assert.True(context.PreProcess3_After_ExecuteService(ref items) && context.PreProcess3_After_ExecuteService(ref table));
             Assert.True(context.PreProcess3_End(ref items) && context.PreProcess3_End(ref table));
             Assert.True(context.PreProcess3_ErrHdlr(ref items, ref error) && context.PreProcess3_ErrHdlr(ref table, ref error));
-            AssertKept(before, items, beforeTable, table);
-            Assert.Same(beforeError, error);
+            AssertKept();
         }
 
         [Theory, MemberData(nameof(Screens))]
@@ -140,9 +142,6 @@ namespace AccountConfigScreens.Tests
         {
             IILBO screen = Load(name);
             IContext context = (IContext)screen;
-            Dictionary<string, object> items = Items(), before = items;
-            Hashtable table = Table(), beforeTable = table;
-            Exception error = new InvalidOperationException("failed"), beforeError = error;
             string link = "lnk_account", item = "account_code", value = "ACC-001", control = "btn_save", variable = "user_name";
             long instance = 2;
 
@@ -180,8 +179,7 @@ namespace AccountConfigScreens.Tests
             Assert.Null(context.GetVariable(ref variable, ref table));
 
             Assert.Equal(new object[] { "lnk_account", "account_code", 2L, "ACC-001", "btn_save", "user_name" }, new object[] { link, item, instance, value, control, variable });
-            AssertKept(before, items, beforeTable, table);
-            Assert.Same(beforeError, error);
+            AssertKept();
         }
 
         [Theory, MemberData(nameof(Screens))]
@@ -189,9 +187,6 @@ namespace AccountConfigScreens.Tests
         {
             IILBO screen = Load(name);
             IContext context = (IContext)screen;
-            Dictionary<string, object> items = Items(), before = items;
-            Hashtable table = Table(), beforeTable = table;
-            Exception error = new InvalidOperationException("failed"), beforeError = error;
             XmlDocument document = new XmlDocument();
             const string xml = "<screen name=\"account\"><tab name=\"main\"><control id=\"btn_save\" /></tab></screen>";
             document.LoadXml(xml);
@@ -226,8 +221,7 @@ namespace AccountConfigScreens.Tests
             Assert.Same(beforeNode, node);
             Assert.Equal(xml, node.OuterXml);
             Assert.Equal(new[] { "main", "tsk_save" }, new[] { tab, task });
-            AssertKept(before, items, beforeTable, table);
-            Assert.Same(beforeError, error);
+            AssertKept();
         }
 
         [Theory, MemberData(nameof(Screens))]
@@ -235,9 +229,6 @@ namespace AccountConfigScreens.Tests
         {
             IILBO screen = Load(name);
             IContext context = (IContext)screen;
-            Dictionary<string, object> items = Items(), before = items;
-            Hashtable table = Table(), beforeTable = table;
-            Exception error = new InvalidOperationException("failed"), beforeError = error;
             string contextName = "ou_code";
             object contextValue = "OU1";
 
@@ -257,8 +248,7 @@ namespace AccountConfigScreens.Tests
             Assert.Null(context.GetContextValue_ErrHdlr(ref contextName, ref table, ref error));
 
             Assert.Equal(new object[] { "ou_code", "OU1" }, new[] { contextName, contextValue });
-            AssertKept(before, items, beforeTable, table);
-            Assert.Same(beforeError, error);
+            AssertKept();
         }
 
         [Theory, MemberData(nameof(Screens))]
@@ -266,9 +256,6 @@ namespace AccountConfigScreens.Tests
         {
             IILBO screen = Load(name);
             IContext context = (IContext)screen;
-            Dictionary<string, object> items = Items(), before = items;
-            Hashtable table = Table(), beforeTable = table;
-            Exception error = new InvalidOperationException("failed"), beforeError = error;
             IContext smContext = context;
             ISessionManager sessionManager = new SessionManager(), beforeManager = sessionManager;
             IMessage message = sessionManager.GetMessageObject();
@@ -303,16 +290,13 @@ namespace AccountConfigScreens.Tests
             Assert.Same(beforeManager, sessionManager);
             Assert.Same(beforeManager.GetMessageObject(), message);
             Assert.Same(context, smContext);
-            AssertKept(before, items, beforeTable, table);
-            Assert.Same(beforeError, error);
+            AssertKept();
         }
 
         [Theory, MemberData(nameof(Screens))]
         public void Asynchronous_callouts_answer_true(string name)
         {
             IIlboCallOut callOut = (IIlboCallOut)Load(name);
-            Dictionary<string, object> items = Items(), before = items;
-            Exception error = new InvalidOperationException("failed"), beforeError = error;
             IContext smContext = null;
             ISessionManager sessionManager = new SessionManager();
             IMessage message = sessionManager.GetMessageObject();
@@ -339,9 +323,7 @@ namespace AccountConfigScreens.Tests
             Assert.True(callOut.EndExecuteService_End(ref asyncResult));
             Assert.True(callOut.EndExecuteService_ErrHdlr(ref asyncResult, ref error));
 
-            Assert.Same(before, items);
-            Assert.Equal(Items(), items);
-            Assert.Same(beforeError, error);
+            AssertKept();
             Assert.Same(beforeResult, asyncResult);
             Assert.False(serviceResult);
         }
