@@ -35,10 +35,8 @@ namespace AccountConfigScreens
             // recorded a message.
             try
             {   
-            IControl Ictrl = null;
-
             // A null return lets the runtime resolve the control itself.
-            return Ictrl;    
+            return null;    
             }
             catch (Exception ex)
             {
@@ -64,9 +62,7 @@ namespace AccountConfigScreens
             try
             {  
             // An empty string is returned for every link, item and instance.
-            string strValue = "";
-
-            return strValue;   
+            return "";   
             }
             catch (Exception ex)
             {
@@ -126,8 +122,7 @@ namespace AccountConfigScreens
         {
             try
             {   
-            IGlobalVariable IVar = null;
-            return IVar;
+            return null;
             }
             catch (Exception ex)
             {
@@ -177,9 +172,7 @@ namespace AccountConfigScreens
             {   
             // Every data item reports exactly one instance. Callers that loop over instances 1..n
             // therefore visit only a single instance.
-            long nInstances = 1;           
-
-            return nInstances;
+            return 1;
             }
             catch (Exception ex)
             {
@@ -336,9 +329,7 @@ namespace AccountConfigScreens
             {  
             // Every context name returns a boxed true, whatever value the name would normally
             // have. The GetContextValue_* hooks further down return null instead.
-            object objValue = true;
-
-            return objValue;
+            return true;
             }
             catch (Exception ex)
             {
@@ -882,9 +873,7 @@ namespace AccountConfigScreens
         {            
             try
             {   
-                string strValue = "";
-               
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -897,9 +886,7 @@ namespace AccountConfigScreens
         {
             try
             {    
-                string strValue = "";
-
-                return strValue;  
+                return "";  
             }
             catch (Exception ex)
             {
@@ -912,9 +899,7 @@ namespace AccountConfigScreens
         {
             try
             {    
-                string strValue = "";
-                
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -932,9 +917,7 @@ namespace AccountConfigScreens
         {            
             try
             {   
-                string strValue = "";
-
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -947,9 +930,7 @@ namespace AccountConfigScreens
         {
             try
             {    
-                string strValue = "";
-                 
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -962,9 +943,7 @@ namespace AccountConfigScreens
         {
             try
             {    
-                string strValue = "";
-                
-                return strValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -990,9 +969,7 @@ namespace AccountConfigScreens
         {            
             try
             {
-                long nInstances = 1;
-                
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1005,9 +982,7 @@ namespace AccountConfigScreens
         {
             try
             {    
-                long nInstances = 1;
-
-                return nInstances;  
+                return 1;  
             }
             catch (Exception ex)
             {
@@ -1020,9 +995,7 @@ namespace AccountConfigScreens
         {
             try
             {    
-                 long nInstances = 1;
-                
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1040,9 +1013,7 @@ namespace AccountConfigScreens
         {            
             try
             {
-                long nInstances = 1;
-                
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1055,9 +1026,7 @@ namespace AccountConfigScreens
         {
             try
             {    
-                long nInstances = 1;
-
-                return nInstances;  
+                return 1;  
             }
             catch (Exception ex)
             {
@@ -1070,9 +1039,7 @@ namespace AccountConfigScreens
         {
             try
             {    
-                 long nInstances = 1;
-                
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1192,8 +1159,7 @@ namespace AccountConfigScreens
         {
             try
             {                 
-                 IGlobalVariable IVar = null;               
-                 return IVar;
+                 return null;
             }
             catch (Exception ex)
             {
@@ -1210,9 +1176,7 @@ namespace AccountConfigScreens
         {
             try
             {                 
-                 IGlobalVariable IVar = null;
-                                
-                return IVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1918,9 +1882,7 @@ namespace AccountConfigScreens
         {            
             try
             {
-                object objValue = null;
-
-                return objValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1933,8 +1895,7 @@ namespace AccountConfigScreens
         {
             try
             {   
-                object objValue = null;         
-                return objValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1947,8 +1908,7 @@ namespace AccountConfigScreens
         {
             try
             {   
-                object objValue = null;                
-                return objValue;
+                return null;
             }
             catch (Exception exc)
             {
@@ -1966,9 +1926,7 @@ namespace AccountConfigScreens
         {            
             try
             {
-                object objValue = null;
-
-                return objValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1981,8 +1939,7 @@ namespace AccountConfigScreens
         {
             try
             {   
-                object objValue = null;         
-                return objValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1995,8 +1952,7 @@ namespace AccountConfigScreens
         {
             try
             {   
-                object objValue = null;                
-                return objValue;
+                return null;
             }
             catch (Exception exc)
             {

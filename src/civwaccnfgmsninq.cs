@@ -21,7 +21,6 @@ public class civwaccnfgmsninq : IILBO, IContext, IIlboCallOut
 
 	public IControl GetControl(string sControlID)
 	{
-		IControl oControl = null;
 		try
 		{
 		}
@@ -33,7 +32,7 @@ public class civwaccnfgmsninq : IILBO, IContext, IIlboCallOut
 			// at InnerException.
 			throw new Exception(err.Message, err);
 		}
-		return(oControl);
+		return(null);
 	}
 
 
@@ -43,7 +42,6 @@ public class civwaccnfgmsninq : IILBO, IContext, IIlboCallOut
 	public string GetDataItem(String sLinkID, String sDataItemName, long nInstance)
 	{
 		// An empty string is returned for every link, item and instance.
-		string sReturnValue = "";
 		try
 		{
 		}
@@ -52,7 +50,7 @@ public class civwaccnfgmsninq : IILBO, IContext, IIlboCallOut
 			FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \""+sLinkID+"\", sDataItemName = \""+sDataItemName+"\", nInstance = "+ nInstance+")","ILBO0005",err.Message);
 			throw new Exception(err.Message, err);
 		}
-		return(sReturnValue);
+		return("");
 	}    
 
 
@@ -86,7 +84,6 @@ public class civwaccnfgmsninq : IILBO, IContext, IIlboCallOut
     
 	public IGlobalVariable GetVariable(String sVariable)
 	{
-		IGlobalVariable oIGlovalVariable=null;
 		try
 		{
 		}
@@ -95,7 +92,7 @@ public class civwaccnfgmsninq : IILBO, IContext, IIlboCallOut
 			FillMessageObject("ep_ui_prf : GetVariable(sVariable = \""+sVariable+"\")","ILBO0008",err.Message);
 			throw new Exception(err.Message, err);
 		}
-		return(oIGlovalVariable);
+		return(null);
     }
     
 	/// <summary>

@@ -245,7 +245,7 @@ namespace AccountConfigScreens {
             {
                 // The default context value is a boxed true, not null. Callers that test the
                 // result for null will always see a value.
-                return (bool)true;
+                return true;
             }
             catch (System.Exception ex)
             {

@@ -22,12 +22,10 @@ namespace AccountConfigScreens
 	{
 		public IControl GetControl(string sControlID)
 		{
-			IControl Ctrl;
-			Ctrl = null;
 			try
 			{
 
-				return Ctrl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -617,12 +615,10 @@ namespace AccountConfigScreens
 	
 		public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
 		{
-			IControl Ctrl;
-			Ctrl = null;
 			try
 			{
 
-				return Ctrl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -633,12 +629,10 @@ namespace AccountConfigScreens
 	
 		public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
 		{
-			IControl Ctrl;
-			Ctrl = null;
 			try
 			{
 
-				return Ctrl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -650,12 +644,10 @@ namespace AccountConfigScreens
 	
 		public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
 		{
-			IControl Ctrl;
-			Ctrl = null;
 			try
 			{
 
-				return Ctrl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -666,12 +658,10 @@ namespace AccountConfigScreens
 
 		public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
 		{
-			IControl Ctrl;
-			Ctrl = null;
 			try
 			{
 
-				return Ctrl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -682,12 +672,10 @@ namespace AccountConfigScreens
 	
 		public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
 		{
-			IControl Ctrl;
-			Ctrl = null;
 			try
 			{
 
-				return Ctrl;
+				return null;
 			}
 			catch (Exception e)
 			{
@@ -698,12 +686,10 @@ namespace AccountConfigScreens
 		
 		public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
 		{
-			IControl Ctrl;
-			Ctrl = null;
 			try
 			{
 
-				return Ctrl;
+				return null;
 			}
 			catch (Exception e)
 			{
