@@ -1880,11 +1880,11 @@ namespace AccountConfigScreens
                 // no request, no session or no such entry, the cast or the next call throws and
                 // the empty catch below swallows it, and the message is lost without any sign.
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage IMessage = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The method text is passed as the third argument and an empty string as the
                 // fourth; "5" is passed unchanged as the last argument on every call in this
                 // class, so all messages from this screen carry the same value there.
-                IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, "", "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, "", "5");
             }
             catch (Exception) { }
 
